@@ -132,6 +132,14 @@ namespace BeltaVik
         /// </summary>
         public KaskoTeminat kaskotem = new KaskoTeminat();
 
+        public string SirketKodu { get; set; }
+        public string UrunKodu { get; set; }
+        public string OdemePlani { get; set; }
+        public string Assistans { get; set; }
+        public string ImmCoverage { get; set; }
+        public string HukuksalKoruma { get; set; }
+        public string DigerTem { get; set; }
+
         public class degisken
         {
             public string VariableId { get; set; }
