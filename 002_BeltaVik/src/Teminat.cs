@@ -173,22 +173,22 @@ namespace BeltaVik
                 // Value "1"–"6" gives the row order.
                 tr.Add(new TeminatBilgi() { Teminat = Teminatlar.AraçBaşınaMaddi, Name = "Araç Başına Maddi", Value = "1", Category = "", Rapor = "100.000" });
                 tr.Add(new TeminatBilgi() { Teminat = Teminatlar.KazaBaşınaMaddi, Name = "Kaza Başına Maddi", Value = "2", Category = "", Rapor = "200.000" });
-                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.AraçBaşınaMaddi, Name = "Kişi Başına Sağlık Giderleri", Value = "3", Category = "", Rapor = "1.000.000" });
+                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.KişiBaşınaSağlıkGiderleri, Name = "Kişi Başına Sağlık Giderleri", Value = "3", Category = "", Rapor = "1.000.000" });
                 // Class "01" shows 5.000.000 for per-accident health and for per-accident injury
                 // and death. The other classes show 10.000.000 for these two rows.
-                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.AraçBaşınaMaddi, Name = "Kaza Başına Sağlık Giderleri", Value = "4", Category = "", Rapor = "5.000.000" });
-                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.AraçBaşınaMaddi, Name = "Kişi Başına Sakatlanma Ve Ölüm", Value = "5", Category = "", Rapor = "1.000.000" });
-                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.AraçBaşınaMaddi, Name = "Kaza Başına Sakatlanma Ve Ölüm", Value = "6", Category = "", Rapor = "5.000.000" });
+                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.KazaBaşınaSağlıkGiderleri, Name = "Kaza Başına Sağlık Giderleri", Value = "4", Category = "", Rapor = "5.000.000" });
+                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.KişiBSakatlanmaVeÖlüm, Name = "Kişi Başına Sakatlanma Ve Ölüm", Value = "5", Category = "", Rapor = "1.000.000" });
+                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.KazaBSakatlanmaVeÖlüm, Name = "Kaza Başına Sakatlanma Ve Ölüm", Value = "6", Category = "", Rapor = "5.000.000" });
             }
             else if (kt == "03" || kt == "06" || kt == "07")
             {
 
                 tr.Add(new TeminatBilgi() { Teminat = Teminatlar.AraçBaşınaMaddi, Name = "Araç Başına Maddi", Value = "1", Category = "", Rapor = "100.000" });
                 tr.Add(new TeminatBilgi() { Teminat = Teminatlar.KazaBaşınaMaddi, Name = "Kaza Başına Maddi", Value = "2", Category = "", Rapor = "200.000" });
-                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.AraçBaşınaMaddi, Name = "Kişi Başına Sağlık Giderleri", Value = "3", Category = "", Rapor = "1.000.000" });
-                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.AraçBaşınaMaddi, Name = "Kaza Başına Sağlık Giderleri", Value = "4", Category = "", Rapor = "10.000.000" });
-                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.AraçBaşınaMaddi, Name = "Kişi Başına Sakatlanma Ve Ölüm", Value = "5", Category = "", Rapor = "1.000.000" });
-                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.AraçBaşınaMaddi, Name = "Kaza Başına Sakatlanma Ve Ölüm", Value = "6", Category = "", Rapor = "10.000.000" });
+                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.KişiBaşınaSağlıkGiderleri, Name = "Kişi Başına Sağlık Giderleri", Value = "3", Category = "", Rapor = "1.000.000" });
+                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.KazaBaşınaSağlıkGiderleri, Name = "Kaza Başına Sağlık Giderleri", Value = "4", Category = "", Rapor = "10.000.000" });
+                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.KişiBSakatlanmaVeÖlüm, Name = "Kişi Başına Sakatlanma Ve Ölüm", Value = "5", Category = "", Rapor = "1.000.000" });
+                tr.Add(new TeminatBilgi() { Teminat = Teminatlar.KazaBSakatlanmaVeÖlüm, Name = "Kaza Başına Sakatlanma Ve Ölüm", Value = "6", Category = "", Rapor = "10.000.000" });
             }
 
             // Each insurer fills only its own lists. The lists it leaves empty produce an empty

@@ -291,11 +291,9 @@ namespace BeltaVik
                             e[0] = ((int)ZeyilTipi.ZeyilTuru.Iptal).ToString();
                             e[1] = "false";
                             break;
-                        // Unlike the other plate-change entries, this one returns "false", so the
-                        // policy is reported as no longer in force after it.
                         case "PLAKA DEĞİŞİKLİĞİ":
                             e[0] = ((int)ZeyilTipi.ZeyilTuru.Plaka).ToString();
-                            e[1] = "false";
+                            e[1] = "true";
                             break;
                         case "YÜRÜRLÜĞE ALMA":
                             e[0] = ((int)ZeyilTipi.ZeyilTuru.Primsiz).ToString();
@@ -393,12 +391,10 @@ namespace BeltaVik
                             e[1] = "true";
                             break;
                         // This key joins two descriptions with no separator. It matches only input
-                        // in exactly that form. It is the only Satisİptal entry that returns
-                        // "true", so the policy stays in force here. Company "106" maps the same
-                        // key to "false".
+                        // in exactly that form.
                         case "Satış Nedeniyle İptalSigortalı / Ettiren Değişikliği":
                             e[0] = ((int)ZeyilTipi.ZeyilTuru.Satisİptal).ToString();
-                            e[1] = "true";
+                            e[1] = "false";
                             break;
                         case "Trafik Kısmi İptal":
                             e[0] = ((int)ZeyilTipi.ZeyilTuru.Iptal).ToString();

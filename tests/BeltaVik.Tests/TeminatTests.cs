@@ -91,6 +91,9 @@ namespace BeltaVik.Tests
 
             Assert.Equal(new[] { "1", "2", "3", "4", "5", "6" }, tr.Select(x => x.Value));
             Assert.Equal(new[] { "100.000", "200.000", "1.000.000", kazaBasina, "1.000.000", kazaBasina }, tr.Select(x => x.Rapor));
+            Assert.Equal(new[] { Teminat.Teminatlar.AraçBaşınaMaddi, Teminat.Teminatlar.KazaBaşınaMaddi,
+                Teminat.Teminatlar.KişiBaşınaSağlıkGiderleri, Teminat.Teminatlar.KazaBaşınaSağlıkGiderleri,
+                Teminat.Teminatlar.KişiBSakatlanmaVeÖlüm, Teminat.Teminatlar.KazaBSakatlanmaVeÖlüm }, tr.Select(x => x.Teminat));
         }
 
         [Theory]

@@ -18,6 +18,14 @@ namespace BeltaVik.Tests
         }
 
         [Theory]
+        [InlineData("PLAKA DEĞİŞİKLİĞİ", "011", ZeyilTipi.ZeyilTuru.Plaka, "true")]
+        [InlineData("Satış Nedeniyle İptalSigortalı / Ettiren Değişikliği", "019", ZeyilTipi.ZeyilTuru.Satisİptal, "false")]
+        public void Zeyil_PlakaYururlukteKalirSatisIptaliBitirir(string zKodu, string sirket, ZeyilTipi.ZeyilTuru tur, string yururlukte)
+        {
+            Assert.Equal(new[] { Tur(tur), yururlukte }, ZeyilTipi.Zeyil(zKodu, sirket));
+        }
+
+        [Theory]
         [InlineData("13", "040", ZeyilTipi.ZeyilTuru.Iptal, "false")]
         [InlineData("13", "042", ZeyilTipi.ZeyilTuru.Primsiz, "true")]
         [InlineData("16", "040", ZeyilTipi.ZeyilTuru.Iptal, "false")]
