@@ -157,8 +157,8 @@ namespace BeltaVik
         {
             Teminat h = new Teminat();
             List<TeminatBilgi> ut = new List<TeminatBilgi>();
-            List<TeminatBilgi> op = new List<TeminatBilgi>();
             List<TeminatBilgi> asis = new List<TeminatBilgi>();
+            List<TeminatBilgi> op = new List<TeminatBilgi>();
             List<TeminatBilgi> imm = new List<TeminatBilgi>();
             List<TeminatBilgi> hukuksalkoruma = new List<TeminatBilgi>();
             List<TeminatBilgi> tr = new List<TeminatBilgi>();
@@ -221,25 +221,23 @@ namespace BeltaVik
                     panel.Add(new Panel() { Product = true });
                     break;
                 case "109":
-                    // For this case, asis holds the payment plans and op holds the assistance
-                    // packages. The assignments below send asis to odemeplani and op to asist.
-                    asis.Add(new TeminatBilgi() { Name = "PEŞİN-TEK ÇEKİM", Value = "P", Default = true, Category = "", Rapor = "PEŞİN-TEK ÇEKİM" });
-                    asis.Add(new TeminatBilgi() { Name = "2 EŞİT TAKSİT", Value = "T2", Category = "", Rapor = "2 EŞİT TAKSİT" });
-                    asis.Add(new TeminatBilgi() { Name = "3 EŞİT TAKSİT", Value = "T3", Category = "", Rapor = "3 EŞİT TAKSİT" });
-                    asis.Add(new TeminatBilgi() { Name = "5 EŞİT TAKSİT", Value = "T5", Category = "", Rapor = "5 EŞİT TAKSİT" });
-                    asis.Add(new TeminatBilgi() { Name = "11 Eşit Taksit", Value = "T11", Category = "", Rapor = "11 Eşit Taksit" });
+                    op.Add(new TeminatBilgi() { Name = "PEŞİN-TEK ÇEKİM", Value = "P", Default = true, Category = "", Rapor = "PEŞİN-TEK ÇEKİM" });
+                    op.Add(new TeminatBilgi() { Name = "2 EŞİT TAKSİT", Value = "T2", Category = "", Rapor = "2 EŞİT TAKSİT" });
+                    op.Add(new TeminatBilgi() { Name = "3 EŞİT TAKSİT", Value = "T3", Category = "", Rapor = "3 EŞİT TAKSİT" });
+                    op.Add(new TeminatBilgi() { Name = "5 EŞİT TAKSİT", Value = "T5", Category = "", Rapor = "5 EŞİT TAKSİT" });
+                    op.Add(new TeminatBilgi() { Name = "11 Eşit Taksit", Value = "T11", Category = "", Rapor = "11 Eşit Taksit" });
                     // "0" means no assistance. The 150 TL package is pre-selected, not "Yok".
-                    op.Add(new TeminatBilgi() { Name = "Yok", Value = "0", Category = "", Rapor = "Asistans Yok" });
-                    op.Add(new TeminatBilgi() { Name = "Asistans Paket (Ek Teminat) - 150 TL", Value = "5", Default = true, Category = "", Rapor = "Asistans Paket (Ek Teminat) - 150 TL" });
-                    op.Add(new TeminatBilgi() { Name = "Asistans Paket (Ek Teminat) - 250 TL", Value = "6", Category = "", Rapor = "Asistans Paket (Ek Teminat) - 250 TL" });
-                    op.Add(new TeminatBilgi() { Name = "Asistans Paket (Ek Teminat) - 400 TL", Value = "7", Category = "", Rapor = "Asistans Paket (Ek Teminat) - 400 TL" });
+                    asis.Add(new TeminatBilgi() { Name = "Yok", Value = "0", Category = "", Rapor = "Asistans Yok" });
+                    asis.Add(new TeminatBilgi() { Name = "Asistans Paket (Ek Teminat) - 150 TL", Value = "5", Default = true, Category = "", Rapor = "Asistans Paket (Ek Teminat) - 150 TL" });
+                    asis.Add(new TeminatBilgi() { Name = "Asistans Paket (Ek Teminat) - 250 TL", Value = "6", Category = "", Rapor = "Asistans Paket (Ek Teminat) - 250 TL" });
+                    asis.Add(new TeminatBilgi() { Name = "Asistans Paket (Ek Teminat) - 400 TL", Value = "7", Category = "", Rapor = "Asistans Paket (Ek Teminat) - 400 TL" });
                     panel.Add(new Panel() { odemeplani = true, assistans = true });
                     break;
                 case "093":
                     // These entries go into the payment-plan list even though each is a product
                     // name with its payment terms.
-                    asis.Add(new TeminatBilgi() { Name = "NeoTrafik(Peşin)", Value = "0", Default = true, Category = "", Rapor = "NeoTrafik(Peşin)" });
-                    asis.Add(new TeminatBilgi() { Name = "NeoTrafik(6Taksit)", Value = "1", Category = "", Rapor = "NeoTrafik(6Taksit)" });
+                    op.Add(new TeminatBilgi() { Name = "NeoTrafik(Peşin)", Value = "0", Default = true, Category = "", Rapor = "NeoTrafik(Peşin)" });
+                    op.Add(new TeminatBilgi() { Name = "NeoTrafik(6Taksit)", Value = "1", Category = "", Rapor = "NeoTrafik(6Taksit)" });
                     panel.Add(new Panel() { odemeplani = true });
                     break;
 
@@ -284,8 +282,8 @@ namespace BeltaVik
             // whatever was there before.
             kaskotem.panel = panel;
             kaskotem.Products = ut;
-            kaskotem.odemeplani = asis;
-            kaskotem.asist = op;
+            kaskotem.odemeplani = op;
+            kaskotem.asist = asis;
             kaskotem.Imm = imm;
             kaskotem.hukuksalkoruma = hukuksalkoruma;
             kaskotem.trafik = tr;
@@ -294,8 +292,8 @@ namespace BeltaVik
             // earliest one wins. With no default, or an empty list, the selection is "", never
             // null.
             h.UrunKodu = ut.Find(t => t.Default) == null ? "" : ut.Find(t => t.Default).Value;
-            h.OdemePlani = asis.Find(t => t.Default) == null ? "" : asis.Find(t => t.Default).Value;
-            h.Assistans = op.Find(t => t.Default) == null ? "" : op.Find(t => t.Default).Value;
+            h.OdemePlani = op.Find(t => t.Default) == null ? "" : op.Find(t => t.Default).Value;
+            h.Assistans = asis.Find(t => t.Default) == null ? "" : asis.Find(t => t.Default).Value;
             h.ImmCoverage = imm.Find(t => t.Default) == null ? "" : imm.Find(t => t.Default).Value;
             h.HukuksalKoruma = hukuksalkoruma.Find(t => t.Default) == null ? "" : hukuksalkoruma.Find(t => t.Default).Value;
             return h;
