@@ -21,7 +21,7 @@ namespace TransferLibrary
         private decimal primDuzenle(string deger)
         {
             decimal num;
-            NumberStyles styles = (NumberStyles.AllowCurrencySymbol | NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands | NumberStyles.AllowLeadingSign | NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite) | NumberStyles.AllowTrailingSign;
+            NumberStyles styles = NumberStyles.AllowCurrencySymbol | NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands | NumberStyles.AllowLeadingSign | NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowTrailingSign;
             CultureInfo provider = CultureInfo.CreateSpecificCulture(bl.bdc(-788168044));
             // On failure TryParse sets num to zero, so its result is not checked.
             decimal.TryParse(deger, styles, provider, out num);
